@@ -68,6 +68,7 @@ namespace SelleTor
 
         private void MAIN_Load(object sender, EventArgs e)
         {
+            CreateDesktopShortcut();
             // These values come from the control itself and are available before any device is
             // opened.
             textBoxCODescription.Text = OPOSScale.ControlObjectDescription;
