@@ -324,6 +324,7 @@ namespace SelleTor
             AboutBox.AboutSerialNumber = "0001";
             AboutBox.AboutCompanyName = Application.CompanyName.Trim();
             AboutBox.ShowDialog();
+            AboutBox.Dispose();
         }
 
     }

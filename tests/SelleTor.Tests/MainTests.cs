@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -156,14 +157,16 @@ namespace SelleTor.Tests
             MainWindow.RunProgram(main =>
             {
                 ToolStripItem about = main.Find<MenuStrip>("menuStrip1").Items["aboutToolStripMenuItem"];
-                Form box = main.Dialog(about.PerformClick, dialog => ((Button)dialog.Controls["buttonOK"]).PerformClick());
+                string shown = null;
+                Form box = main.Dialog(about.PerformClick, dialog =>
+                {
+                    shown = String.Join("|", new[] { "labelProductName", "labelDescription", "labelVersionNumber", "labelCompanyName" }.Select(name => dialog.Controls[name].Text));
+                    ((Button)dialog.Controls["buttonOK"]).PerformClick();
+                });
 
                 Assert.IsType<frmAbout>(box);
-                Assert.False(box.Visible);
-                Assert.Equal("SelleTor", box.Controls["labelProductName"].Text);
-                Assert.Equal("Scale Test", box.Controls["labelDescription"].Text);
-                Assert.Equal("Version 1.0.0.0", box.Controls["labelVersionNumber"].Text);
-                Assert.Equal("ALNEREX", box.Controls["labelCompanyName"].Text);
+                Assert.True(box.IsDisposed);
+                Assert.Equal("SelleTor|Scale Test|Version 1.0.0.0|ALNEREX", shown);
             });
         }
 
